@@ -33,7 +33,7 @@ namespace 文章原创工具
                 .Replace("&", string.Empty)
                 .Replace("\r\n", "\n");
             string ip = 获取本机ip();
-            string url = "http://203.0.113.10:8835/mywyc/dmain.php";//软件授权
+            string url = Helpers.服务器 + "mywyc/dmain.php";//软件授权
             string status = string.Empty;
             if (System.IO.File.Exists(Helpers.qu_mulu() + "config\\kami.ini"))
             {

@@ -85,7 +85,7 @@ namespace 文章原创工具
 
             }
             string r = Helpers.zyanzheng();//自动验证软件状态
-            if (Helpers.寻找文本(r, ""))//验证成功
+            if (Helpers.寻找文本(r, "激活成功"))//验证成功
             {
 
                 MessageBox.Show(r, "激活成功！");//弹出提示
@@ -874,7 +874,8 @@ namespace 文章原创工具
         }
 
 
-        public static string 服务器地址 = "http://203.0.113.10:8835/g/";//软件授权
+        public static string 服务器 = Environment.GetEnvironmentVariable("WYC_SERVER") ?? "http://203.0.113.10:8835/";//服务器根地址，WYC_SERVER可改
+        public static string 服务器地址 = 服务器 + "g/";//软件授权
         public static string 软件类型 = "wycarc";
         public static string 软件类型y = "wycarc";
 

@@ -6,7 +6,7 @@ namespace 文章原创工具
     {
         public static string GetNotice()
         {
-         return Helpers.HttpGet("http://203.0.113.10:8835/g/wx.php?ver=1", "u");
+         return Helpers.HttpGet(Helpers.服务器地址 + "wx.php?ver=1", "u");
         }
     }
 }
