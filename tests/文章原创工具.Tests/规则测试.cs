@@ -1,0 +1,54 @@
+using System.IO;
+using System.Linq;
+using System.Text;
+using Xunit;
+
+namespace 文章原创工具.Tests
+{
+    /// <summary>
+    /// 各项工作依靠的规则
+    /// </summary>
+    public class 规则测试
+    {
+        [Fact]
+        public void 网页转成段落文本()
+        {
+            string 网页 = "<html><head><style>p{color:red}</style><script>var a='<p>脚本</p>';</script></head><body>"
+                + "<h1>标题</h1><section><p>第一段&amp;更多</p><div>第二段&lt;好&gt;<br/>第三段</div></section><ul><li>条目</li></ul></body></html>";
+            string[] 段落 = Helpers.分割文本(new HtmlToText().Convert(网页), "\r\n").Where(行 => Helpers.删全部空(行) != "").ToArray();
+            Assert.Equal(new[] { "标题", "第一段&更多", "第二段<好>", "第三段", "条目" }, 段落);
+        }
+
+        [Fact]
+        public void 读入UTF8文件无论有无BOM()
+        {
+            string 路径 = Path.GetTempFileName();
+            try
+            {
+                foreach (bool 带BOM in new[] { false, true })
+                {
+                    File.WriteAllText(路径, "中文内容", new UTF8Encoding(带BOM));
+                    Assert.Equal(Encoding.UTF8, EncodingType.GetType(路径));
+                    Assert.Equal("中文内容", Helpers.读入文件(路径));
+                }
+            }
+            finally
+            {
+                File.Delete(路径);
+            }
+        }
+
+        [Fact]
+        public void 取中间取标记之间的文本()
+        {
+            string 网页 = "<h1 class=\"rich_media_title\" id=\"activity-name\">\n  文章标题\n</h1><p>正文</p></h1>";
+            Assert.Equal("\n  文章标题\n", Helpers.取中间(网页, "id=\"activity-name\">", "</h1>"));
+        }
+
+        [Fact]
+        public void 删全部空删除各种空白()
+        {
+            Assert.Equal("青木原创", Helpers.删全部空(" 青 木\r\n原\t创\v\f\n"));
+        }
+    }
+}
