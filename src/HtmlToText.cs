@@ -17,7 +17,7 @@ namespace 文章原创工具
         {
             RegexOptions 选项 = RegexOptions.IgnoreCase | RegexOptions.Singleline;
             html = Regex.Replace(html, @"<(script|style)\b.*?</\1\s*>", string.Empty, 选项);//删除脚本和样式
-            html = Regex.Replace(html, @"<br\s*/?>|</(p|div|section|h[1-6]|li)\s*>", "\r\n", 选项);//换行和段落结束
+            html = Regex.Replace(html, @"<br\s*/?>|</?(p|div|section|h[1-6]|li)\b[^>]*>", "\r\n", 选项);//换行和段落开始、结束
             html = Regex.Replace(html, @"<[^>]*>", string.Empty, 选项);//删除其余标签
             return HttpUtility.HtmlDecode(html);
         }

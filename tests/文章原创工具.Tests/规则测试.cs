@@ -14,9 +14,10 @@ namespace 文章原创工具.Tests
         public void 网页转成段落文本()
         {
             string 网页 = "<html><head><style>p{color:red}</style><script>var a='<p>脚本</p>';</script></head><body>"
-                + "<h1>标题</h1><section><p>第一段&amp;更多</p><div>第二段&lt;好&gt;<br/>第三段</div></section><ul><li>条目</li></ul></body></html>";
+                + "<h1>标题</h1><section><p>第一段&amp;更多</p><div>第二段&lt;好&gt;<br/>第三段</div></section><ul><li>条目</li></ul></body></html>"
+                + "采集标题<div \" id=\"js\"><p>采集正文</p></div>";//采集时标题与"<div"加正文直接相连
             string[] 段落 = Helpers.分割文本(new HtmlToText().Convert(网页), "\r\n").Where(行 => Helpers.删全部空(行) != "").ToArray();
-            Assert.Equal(new[] { "标题", "第一段&更多", "第二段<好>", "第三段", "条目" }, 段落);
+            Assert.Equal(new[] { "标题", "第一段&更多", "第二段<好>", "第三段", "条目", "采集标题", "采集正文" }, 段落);
         }
 
         [Fact]
