@@ -57,7 +57,7 @@ namespace 文章原创工具
                 if (MessageBox.Show("检测到您目前使用的版本不是最新版本！点击  是(Y)  ，跳转到新版本下载页面！", "新版本提示！", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)//如果点击“是”按钮
                 {
 
-                    System.Diagnostics.Process.Start(new_url);//打开软件下
+                    Helpers.打开网址(new_url);//打开软件下
 
                     if (File.Exists(Helpers.qu_mulu() + "config\\kami.ini"))
                     {
@@ -78,6 +78,7 @@ namespace 文章原创工具
                     MessageBox.Show("如果不升级，可能会导致不可预期的bug，建议下载最新版本使用！", "警告！");
                     启动窗口.Close();
                 }
+                return;//窗口已关闭，不再验证
             }
             if (!Directory.Exists(Helpers.qu_mulu() + "config\\"))//如果不存在就创建目录文件夹
             {
@@ -534,6 +535,19 @@ namespace 文章原创工具
         public static void open_ml(string dqpath)
         {
             System.Diagnostics.Process.Start("explorer.exe",dqpath);
+        }
+
+        /// <summary>
+        /// 用默认浏览器打开网址，只打开 http 和 https 网址
+        /// </summary>
+        /// <param name="网址">要打开的网址</param>
+        public static void 打开网址(string 网址)
+        {
+            Uri uri;
+            if (Uri.TryCreate(网址, UriKind.Absolute, out uri) && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps))
+            {
+                System.Diagnostics.Process.Start(uri.AbsoluteUri);
+            }
         }
 
         /// <summary>

@@ -597,7 +597,7 @@ namespace 文章原创工具
 
         private void label_新版本_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(Helpers.获取新下载链接());
+            Helpers.打开网址(Helpers.获取新下载链接());
         }
 
         private void textBox_结果展示_TextChanged(object sender, EventArgs e)
