@@ -225,7 +225,7 @@ namespace 文章原创工具
                     else//否则随机插入所占位置
                     {
                         处理后字符串 = 处理后字符串 + 拼接字符串 + "|;";
-                        拼接字符串 = string.Empty;//继续下一轮拼接
+                        拼接字符串 = i在 + " ";//这个词开始下一轮拼接
                     }
                 }
                 if (拼接字符串 != string.Empty)
@@ -252,7 +252,7 @@ namespace 文章原创工具
                 }
 
             }
-            wb = wb.Substring(0, wb.Length - 2);
+            wb = wb.Substring(0, Math.Max(wb.Length - 2, 0));
             return wb;
         }
 
@@ -451,7 +451,7 @@ namespace 文章原创工具
         /// <returns>返回截取到的文本</returns>
         public static string 取右边(string 源文本, string 截取标记)
         {
-            int i = 源文本.IndexOf(截取标记) + 截取标记.Length;
+            int i = 源文本.IndexOf(截取标记);
             if (源文本 == "")
             {
                 return "";
@@ -460,6 +460,7 @@ namespace 文章原创工具
             {
                 if (i >= 0)
                 {
+                    i = i + 截取标记.Length;
                     源文本 = 源文本.Substring(i, 源文本.Length - i); ;
                     while (Helpers.寻找文本(源文本, 截取标记) == true)
                     {
@@ -760,11 +761,13 @@ namespace 文章原创工具
                 string js = "";
                 if (stream != null)
                 {
-                    StreamReader streamReader = new StreamReader(stream, Encoding.UTF8);
+                    MemoryStream 数据 = new MemoryStream();
+                    stream.CopyTo(数据);//先读出全部内容，乱码时再按默认编码读一次
+                    StreamReader streamReader = new StreamReader(new MemoryStream(数据.ToArray()), Encoding.UTF8);
                     js = streamReader.ReadToEnd();
                     if (isLuan(js))
                     {
-                        streamReader = new StreamReader(stream, Encoding.Default);
+                        streamReader = new StreamReader(new MemoryStream(数据.ToArray()), Encoding.Default);
                         js = streamReader.ReadToEnd();
                     }
                     streamReader.Close();

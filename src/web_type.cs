@@ -36,7 +36,7 @@ namespace 文章原创工具
                     ielevel = 0x2AF8;
                     break;
                 case "强制ie11":
-                    ielevel = 0x2EDF;
+                    ielevel = 0x2AF9;
                     break;
                 default:
                     ielevel = 0x1F40;

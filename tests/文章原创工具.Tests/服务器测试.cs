@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using Xunit;
 
 namespace 文章原创工具.Tests
@@ -75,6 +76,20 @@ namespace 文章原创工具.Tests
             Assert.Equal("3.60", Helpers.获取新版本号());
             Assert.Equal(服务器.根地址 + "download/", Helpers.获取新下载链接());
             Assert.Equal("404", Helpers.HttpGet("http://127.0.0.1:" + 替身服务器.空闲端口() + "/g/ver.php", "u"));
+            //不是 UTF-8 的应答按默认编码再读一次
+            byte[] 国标码 = { 0xD6, 0xD0, 0xCE, 0xC4, 0x4F, 0x4B };//GB2312 的“中文OK”
+            HttpListener 监听 = new HttpListener();
+            string 地址 = "http://127.0.0.1:" + 替身服务器.空闲端口() + "/";
+            监听.Prefixes.Add(地址);
+            监听.Start();
+            监听.BeginGetContext(结果 =>
+            {
+                HttpListenerResponse 应答 = 监听.EndGetContext(结果).Response;
+                应答.OutputStream.Write(国标码, 0, 国标码.Length);
+                应答.Close();
+            }, null);
+            Assert.Equal(Encoding.Default.GetString(国标码), Helpers.HttpGet(地址, "u"));
+            监听.Close();
         }
 
         [Fact]

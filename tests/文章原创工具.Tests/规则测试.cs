@@ -1,6 +1,8 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Text;
+using Microsoft.Win32;
 using Xunit;
 
 namespace 文章原创工具.Tests
@@ -21,15 +23,17 @@ namespace 文章原创工具.Tests
         }
 
         [Fact]
-        public void 读入UTF8文件无论有无BOM()
+        public void 读入文件识别UTF8和UTF16编码()
         {
             string 路径 = Path.GetTempFileName();
             try
             {
-                foreach (bool 带BOM in new[] { false, true })
+                Encoding[] 写入编码 = { new UTF8Encoding(false), new UTF8Encoding(true), Encoding.Unicode, Encoding.BigEndianUnicode };
+                Encoding[] 识别编码 = { Encoding.UTF8, Encoding.UTF8, Encoding.Unicode, Encoding.BigEndianUnicode };
+                for (int i = 0; i < 写入编码.Length; i++)
                 {
-                    File.WriteAllText(路径, "中文内容", new UTF8Encoding(带BOM));
-                    Assert.Equal(Encoding.UTF8, EncodingType.GetType(路径));
+                    File.WriteAllText(路径, "中文内容", 写入编码[i]);
+                    Assert.Equal(识别编码[i], EncodingType.GetType(路径));
                     Assert.Equal("中文内容", Helpers.读入文件(路径));
                 }
             }
@@ -44,6 +48,35 @@ namespace 文章原创工具.Tests
         {
             string 网页 = "<h1 class=\"rich_media_title\" id=\"activity-name\">\n  文章标题\n</h1><p>正文</p></h1>";
             Assert.Equal("\n  文章标题\n", Helpers.取中间(网页, "id=\"activity-name\">", "</h1>"));
+        }
+
+        [Fact]
+        public void 取右边取最后一个标记之后的文本()
+        {
+            Assert.Equal("正文", Helpers.取右边("标题||作者||正文", "||"));
+            Assert.Equal("没有标记的正文", Helpers.取右边("没有标记的正文", "||"));
+        }
+
+        [Fact]
+        public void 英文按字数分割再合成文本()
+        {
+            string[] 分割 = Helpers.英文按字数分割成数组("one two three four", 10);
+            Assert.Equal(new[] { "one two", "three", "four" }, 分割);
+            Assert.Equal("one two\r\nthree\r\nfour", Helpers.数组和成文本(分割));
+            Assert.Equal("", Helpers.数组和成文本(new[] { "", "" }));
+        }
+
+        [Fact]
+        public void 强制IE11模式写入注册表()
+        {
+            string 程序名 = AppDomain.CurrentDomain.SetupInformation.ApplicationName;
+            web_type.SetIE("强制ie11");
+            using (RegistryKey 项 = Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Internet Explorer\Main\FeatureControl\FEATURE_BROWSER_EMULATION", true))
+            {
+                Assert.Equal(11001, 项.GetValue(程序名));
+                项.DeleteValue(程序名);
+                项.DeleteSubKey(程序名);
+            }
         }
 
         [Fact]
