@@ -762,12 +762,14 @@ namespace 文章原创工具
                 if (stream != null)
                 {
                     MemoryStream 数据 = new MemoryStream();
-                    stream.CopyTo(数据);//先读出全部内容，乱码时再按默认编码读一次
-                    StreamReader streamReader = new StreamReader(new MemoryStream(数据.ToArray()), Encoding.UTF8);
+                    stream.CopyTo(数据);//先读出全部内容，乱码时再从头按默认编码读一次
+                    数据.Position = 0;
+                    StreamReader streamReader = new StreamReader(数据, Encoding.UTF8);
                     js = streamReader.ReadToEnd();
                     if (isLuan(js))
                     {
-                        streamReader = new StreamReader(new MemoryStream(数据.ToArray()), Encoding.Default);
+                        数据.Position = 0;
+                        streamReader = new StreamReader(数据, Encoding.Default);
                         js = streamReader.ReadToEnd();
                     }
                     streamReader.Close();
