@@ -29,7 +29,7 @@ namespace 文章原创工具
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(启动窗口));
-            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.comboBox_平台 = new System.Windows.Forms.ComboBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.button_采集 = new System.Windows.Forms.Button();
             this.textBox_url = new System.Windows.Forms.TextBox();
@@ -38,8 +38,8 @@ namespace 文章原创工具
             this.checkBox_清除空行 = new System.Windows.Forms.CheckBox();
             this.webBrowser_fy = new System.Windows.Forms.WebBrowser();
             this.button1 = new System.Windows.Forms.Button();
-            this.label2 = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.label_原创度 = new System.Windows.Forms.Label();
+            this.label_字数 = new System.Windows.Forms.Label();
             this.button_初始化 = new System.Windows.Forms.Button();
             this.button_启动 = new System.Windows.Forms.Button();
             this.textBox_结果展示 = new System.Windows.Forms.TextBox();
@@ -63,27 +63,27 @@ namespace 文章原创工具
             this.groupBox3.SuspendLayout();
             this.SuspendLayout();
             // 
-            // comboBox1
+            // comboBox_平台
             // 
-            this.comboBox1.BackColor = System.Drawing.Color.AliceBlue;
-            this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.comboBox1.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.comboBox1.FormattingEnabled = true;
-            this.comboBox1.Items.AddRange(new object[] {
+            this.comboBox_平台.BackColor = System.Drawing.Color.AliceBlue;
+            this.comboBox_平台.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox_平台.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.comboBox_平台.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.comboBox_平台.FormattingEnabled = true;
+            this.comboBox_平台.Items.AddRange(new object[] {
             "微信公众号",
             "百家号文章"});
-            this.comboBox1.Location = new System.Drawing.Point(6, 20);
-            this.comboBox1.Name = "comboBox1";
-            this.comboBox1.Size = new System.Drawing.Size(121, 28);
-            this.comboBox1.TabIndex = 0;
+            this.comboBox_平台.Location = new System.Drawing.Point(6, 20);
+            this.comboBox_平台.Name = "comboBox_平台";
+            this.comboBox_平台.Size = new System.Drawing.Size(121, 28);
+            this.comboBox_平台.TabIndex = 0;
             // 
             // groupBox1
             // 
             this.groupBox1.BackColor = System.Drawing.Color.White;
             this.groupBox1.Controls.Add(this.button_采集);
             this.groupBox1.Controls.Add(this.textBox_url);
-            this.groupBox1.Controls.Add(this.comboBox1);
+            this.groupBox1.Controls.Add(this.comboBox_平台);
             this.groupBox1.Font = new System.Drawing.Font("微软雅黑", 10.5F);
             this.groupBox1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(108)))), ((int)(((byte)(179)))));
             this.groupBox1.Location = new System.Drawing.Point(1, 58);
@@ -116,7 +116,7 @@ namespace 文章原创工具
             this.textBox_url.Size = new System.Drawing.Size(305, 23);
             this.textBox_url.TabIndex = 1;
             this.textBox_url.Text = "填写对应链接";
-            this.textBox_url.Click += new System.EventHandler(this.textBox1_Click);
+            this.textBox_url.Click += new System.EventHandler(this.textBox_url_Click);
             // 
             // groupBox2
             // 
@@ -125,8 +125,8 @@ namespace 文章原创工具
             this.groupBox2.Controls.Add(this.checkBox_清除空行);
             this.groupBox2.Controls.Add(this.webBrowser_fy);
             this.groupBox2.Controls.Add(this.button1);
-            this.groupBox2.Controls.Add(this.label2);
-            this.groupBox2.Controls.Add(this.label1);
+            this.groupBox2.Controls.Add(this.label_原创度);
+            this.groupBox2.Controls.Add(this.label_字数);
             this.groupBox2.Controls.Add(this.button_初始化);
             this.groupBox2.Controls.Add(this.button_启动);
             this.groupBox2.Controls.Add(this.textBox_结果展示);
@@ -189,23 +189,23 @@ namespace 文章原创工具
             this.button1.Visible = false;
             this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
-            // label2
+            // label_原创度
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(289, 310);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(75, 20);
-            this.label2.TabIndex = 7;
-            this.label2.Text = "原创度 0%";
+            this.label_原创度.AutoSize = true;
+            this.label_原创度.Location = new System.Drawing.Point(289, 310);
+            this.label_原创度.Name = "label_原创度";
+            this.label_原创度.Size = new System.Drawing.Size(75, 20);
+            this.label_原创度.TabIndex = 7;
+            this.label_原创度.Text = "原创度 0%";
             // 
-            // label1
+            // label_字数
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(9, 310);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(233, 20);
-            this.label1.TabIndex = 6;
-            this.label1.Text = "已输入 0 个字，还可输入 9000 个字";
+            this.label_字数.AutoSize = true;
+            this.label_字数.Location = new System.Drawing.Point(9, 310);
+            this.label_字数.Name = "label_字数";
+            this.label_字数.Size = new System.Drawing.Size(233, 20);
+            this.label_字数.TabIndex = 6;
+            this.label_字数.Text = "已输入 0 个字，还可输入 9000 个字";
             // 
             // button_初始化
             // 
@@ -406,7 +406,7 @@ namespace 文章原创工具
             this.Name = "启动窗口";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "文章原创工具";
-            this.Load += new System.EventHandler(this.文章原创工具_Load);
+            this.Load += new System.EventHandler(this.启动窗口_Load);
             this.Shown += new System.EventHandler(this.启动窗口_Shown);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
@@ -425,14 +425,14 @@ namespace 文章原创工具
 
         #endregion
 
-        private System.Windows.Forms.ComboBox comboBox1;
+        private System.Windows.Forms.ComboBox comboBox_平台;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.TextBox textBox_url;
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.TextBox textBox_源内容;
         private System.Windows.Forms.TextBox textBox_结果展示;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label_字数;
+        private System.Windows.Forms.Label label_原创度;
         public System.Windows.Forms.Button button_采集;
         public System.Windows.Forms.Button button_启动;
         public System.Windows.Forms.Button button_初始化;

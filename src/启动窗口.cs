@@ -50,13 +50,13 @@ namespace 文章原创工具
                 webBrowser_fy.Visible = true;
                 if (num2 == 0)
                 {
-                    label2.Text = 300.ToString() + "秒";
+                    label_原创度.Text = 300.ToString() + "秒";
                 }
                 WaitTime(1);
                 num2++;
                 if (num2 > 1)
                 {
-                    label2.Text = ((300 - num2)).ToString() + "秒以后程序继续采集数据！";
+                    label_原创度.Text = ((300 - num2)).ToString() + "秒以后程序继续采集数据！";
                 }
                 if (num2 > 300)
                 {
@@ -131,7 +131,7 @@ namespace 文章原创工具
                 button_采集.Text = "数据处理中";
                 if (Helpers.寻找文本(Helpers.yanzheng(Helpers.读入文件(Helpers.qu_mulu() + "config\\kami.ini")), "激活成功"))
                 {
-                    string text3 = comboBox1.Text;
+                    string text3 = comboBox_平台.Text;
                     string text4 = textBox_url.Text;
                     if (text4 == string.Empty)
                     {
@@ -219,7 +219,7 @@ namespace 文章原创工具
                     是否空一行();
                 }
                 button_采集.Text = "采集并伪原创";
-                label2.Text = "原创度" + (Helpers.levenshtein(textBox_源内容.Text, textBox_结果展示.Text) * 100f).ToString("#0") + "%";
+                label_原创度.Text = "原创度" + (Helpers.levenshtein(textBox_源内容.Text, textBox_结果展示.Text) * 100f).ToString("#0") + "%";
             }
         }
 
@@ -263,7 +263,7 @@ namespace 文章原创工具
             textBox_结果展示.Text = text4;
         }
 
-        private void textBox1_Click(object sender, EventArgs e)
+        private void textBox_url_Click(object sender, EventArgs e)
         {
             if (textBox_url.Text == "填写对应链接")
             {
@@ -456,14 +456,14 @@ namespace 文章原创工具
             }
             textBox_源内容.Text = text;
             是否空一行();
-            label2.Text = "原创度" + (Helpers.levenshtein(textBox_源内容.Text, textBox_结果展示.Text) * 100f).ToString("#0") + "%";
+            label_原创度.Text = "原创度" + (Helpers.levenshtein(textBox_源内容.Text, textBox_结果展示.Text) * 100f).ToString("#0") + "%";
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
         }
 
-        private void 文章原创工具_Load(object sender, EventArgs e)
+        private void 启动窗口_Load(object sender, EventArgs e)
         {
           Helpers. 软件初始化(this);
             Helpers.写入文件(Helpers.HttpGet(Helpers.服务器地址 + "caiji.txt", "u"), Helpers.qu_mulu_config() + "caiji.ini");
@@ -471,7 +471,7 @@ namespace 文章原创工具
             {
                 Directory.CreateDirectory(Helpers.qu_mulu() + "config\\");
             }
-            comboBox1.SelectedIndex = 0;
+            comboBox_平台.SelectedIndex = 0;
         }
 
         private void 启动窗口_Shown(object sender, EventArgs e)
@@ -500,7 +500,7 @@ namespace 文章原创工具
         {
             string text = textBox_源内容.TextLength.ToString() ?? "";
             string text2 = (9000 - textBox_源内容.TextLength).ToString();
-            label1.Text = "已输入 " + text + " 个字，还可输入 " + text2 + " 个字";
+            label_字数.Text = "已输入 " + text + " 个字，还可输入 " + text2 + " 个字";
         }
 
         private void textBox_源内容_Click(object sender, EventArgs e)
@@ -602,7 +602,7 @@ namespace 文章原创工具
 
         private void textBox_结果展示_TextChanged(object sender, EventArgs e)
         {
-            label2.Text = "原创度" + (Helpers.levenshtein(textBox_源内容.Text, textBox_结果展示.Text) * 100f).ToString("#0") + "%";
+            label_原创度.Text = "原创度" + (Helpers.levenshtein(textBox_源内容.Text, textBox_结果展示.Text) * 100f).ToString("#0") + "%";
         }
     }
 }

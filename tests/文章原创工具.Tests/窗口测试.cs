@@ -46,7 +46,7 @@ namespace 文章原创工具.Tests
         public void 输入内容显示字数()
         {
             源内容.Text = "青木文章";
-            Assert.Equal("已输入 4 个字，还可输入 8996 个字", 控件<Label>("label1").Text);
+            Assert.Equal("已输入 4 个字，还可输入 8996 个字", 控件<Label>("label_字数").Text);
         }
 
         [Fact]
@@ -54,11 +54,11 @@ namespace 文章原创工具.Tests
         {
             源内容.Text = "abcd";
             结果展示.Text = "abcd";
-            Assert.Equal("原创度10%", 控件<Label>("label2").Text);
+            Assert.Equal("原创度10%", 控件<Label>("label_原创度").Text);
             结果展示.Text = "abce";
-            Assert.Equal("原创度35%", 控件<Label>("label2").Text);
+            Assert.Equal("原创度35%", 控件<Label>("label_原创度").Text);
             结果展示.Text = "wxyz";
-            Assert.Equal("原创度100%", 控件<Label>("label2").Text);
+            Assert.Equal("原创度100%", 控件<Label>("label_原创度").Text);
         }
 
         [Fact]
