@@ -461,7 +461,7 @@ namespace 文章原创工具
                 if (i >= 0)
                 {
                     i = i + 截取标记.Length;
-                    源文本 = 源文本.Substring(i, 源文本.Length - i); ;
+                    源文本 = 源文本.Substring(i, 源文本.Length - i);
                     while (Helpers.寻找文本(源文本, 截取标记) == true)
                     {
                         源文本 = Helpers.取右边(源文本, 截取标记);
@@ -881,9 +881,9 @@ namespace 文章原创工具
                 }
             }
             distance = d[len1, len2];
-            ratio = (float)distance / (float)(Math.Max(str1.Length, str2.Length));
+            ratio = (float)distance / Math.Max(str1.Length, str2.Length);
             float tmp = ratio;
-            ratio = ratio + (float)0.1;
+            ratio = ratio + 0.1f;
             if (ratio >= 1)
             {
                 ratio = tmp;

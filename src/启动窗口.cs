@@ -32,7 +32,7 @@ namespace 文章原创工具
         {
             webBrowser_fy.Navigate(dqurl);
             int num = 60;
-            while ((int)(int)webBrowser_fy.ReadyState < 4)
+            while (webBrowser_fy.ReadyState < WebBrowserReadyState.Complete)
             {
                 if (num <= 0)
                 {
@@ -50,19 +50,19 @@ namespace 文章原创工具
                 webBrowser_fy.Visible = true;
                 if (num2 == 0)
                 {
-                    label_原创度.Text = 300.ToString() + "秒";
+                    label_原创度.Text = "300秒";
                 }
                 WaitTime(1);
                 num2++;
                 if (num2 > 1)
                 {
-                    label_原创度.Text = ((300 - num2)).ToString() + "秒以后程序继续采集数据！";
+                    label_原创度.Text = (300 - num2).ToString() + "秒以后程序继续采集数据！";
                 }
                 if (num2 > 300)
                 {
                     webBrowser_fy.Navigate(dqurl);
                     int num3 = 60;
-                    while ((int)(int)webBrowser_fy.ReadyState < 4)
+                    while (webBrowser_fy.ReadyState < WebBrowserReadyState.Complete)
                     {
                         if (num3 <= 0)
                         {
@@ -498,7 +498,7 @@ namespace 文章原创工具
 
         private void textBox_源内容_TextChanged(object sender, EventArgs e)
         {
-            string text = textBox_源内容.TextLength.ToString() ?? "";
+            string text = textBox_源内容.TextLength.ToString();
             string text2 = (9000 - textBox_源内容.TextLength).ToString();
             label_字数.Text = "已输入 " + text + " 个字，还可输入 " + text2 + " 个字";
         }
@@ -536,7 +536,7 @@ namespace 文章原创工具
             if (e.Button == MouseButtons.Left)
             {
                 ReleaseCapture();
-                SendMessage(base.Handle, WM_SYSCOMMAND, 61458, 0);
+                SendMessage(Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);
             }
         }
 
