@@ -31,61 +31,60 @@ namespace 文章原创工具
         public string yuanma(string dqurl)
         {
             webBrowser_fy.Navigate(dqurl);
-            int num = 60;
+            int 载入秒数 = 60;
             while (webBrowser_fy.ReadyState < WebBrowserReadyState.Complete)
             {
-                if (num <= 0)
+                if (载入秒数 <= 0)
                 {
                     break;
                 }
                 Application.DoEvents();
                 WaitTime(1);
-                num--;
+                载入秒数--;
             }
             string documentText = webBrowser_fy.DocumentText;
-            bool flag = documentText.IndexOf("百度安全验证", StringComparison.OrdinalIgnoreCase) >= 0;
-            int num2 = 0;
-            while (flag)
+            bool 需要验证 = documentText.IndexOf("百度安全验证", StringComparison.OrdinalIgnoreCase) >= 0;
+            int 已等待秒数 = 0;
+            while (需要验证)
             {
                 webBrowser_fy.Visible = true;
-                if (num2 == 0)
+                if (已等待秒数 == 0)
                 {
                     label_原创度.Text = "300秒";
                 }
                 WaitTime(1);
-                num2++;
-                if (num2 > 1)
+                已等待秒数++;
+                if (已等待秒数 > 1)
                 {
-                    label_原创度.Text = (300 - num2).ToString() + "秒以后程序继续采集数据！";
+                    label_原创度.Text = (300 - 已等待秒数).ToString() + "秒以后程序继续采集数据！";
                 }
-                if (num2 > 300)
+                if (已等待秒数 > 300)
                 {
                     webBrowser_fy.Navigate(dqurl);
-                    int num3 = 60;
+                    int 重新载入秒数 = 60;
                     while (webBrowser_fy.ReadyState < WebBrowserReadyState.Complete)
                     {
-                        if (num3 <= 0)
+                        if (重新载入秒数 <= 0)
                         {
                             break;
                         }
                         Application.DoEvents();
                         WaitTime(1);
-                        num3--;
+                        重新载入秒数--;
                     }
-                    num2 = 0;
+                    已等待秒数 = 0;
                 }
                 documentText = webBrowser_fy.DocumentText;
-                flag = documentText.IndexOf("百度安全验证", StringComparison.OrdinalIgnoreCase) >= 0;
+                需要验证 = documentText.IndexOf("百度安全验证", StringComparison.OrdinalIgnoreCase) >= 0;
             }
             webBrowser_fy.Visible = false;
             return documentText;
         }
 
-        public static void WaitTime(int milliSecond)
+        public static void WaitTime(int 秒数)
         {
-            milliSecond *= 1000;
             int tickCount = Environment.TickCount;
-            while (Math.Abs(Environment.TickCount - tickCount) < milliSecond)
+            while (Math.Abs(Environment.TickCount - tickCount) < 秒数 * 1000)
             {
                 Application.DoEvents();
             }
@@ -126,23 +125,23 @@ namespace 文章原创工具
             string content = Helpers.读入文件(Helpers.qu_mulu() + "config\\kami.ini");
             if (button_采集.Text == "采集并伪原创")
             {
-                string text = Helpers.读入文件(Helpers.qu_mulu_config() + "caiji.ini");
-                string[] array = Helpers.分割文本(text, "|");
+                string 标记文本 = Helpers.读入文件(Helpers.qu_mulu_config() + "caiji.ini");
+                string[] 采集标记 = Helpers.分割文本(标记文本, "|");
                 button_采集.Text = "数据处理中";
                 if (Helpers.寻找文本(Helpers.yanzheng(Helpers.读入文件(Helpers.qu_mulu() + "config\\kami.ini")), "激活成功"))
                 {
-                    string text3 = comboBox_平台.Text;
-                    string text4 = textBox_url.Text;
-                    if (text4 == string.Empty)
+                    string 平台 = comboBox_平台.Text;
+                    string 链接 = textBox_url.Text;
+                    if (链接 == string.Empty)
                     {
                         MessageBox.Show("请输入要采集的链接！");
                         button_采集.Text = "采集并伪原创";
                         return;
                     }
-                    switch (text3)
+                    switch (平台)
                     {
                         case "微信公众号":
-                            if (Helpers.寻找文本(text4, "baidu.com"))
+                            if (Helpers.寻找文本(链接, "baidu.com"))
                             {
                                 MessageBox.Show("您输入的链接和平台不对应，请对应平台输入链接！");
                                 button_采集.Text = "采集并伪原创";
@@ -150,7 +149,7 @@ namespace 文章原创工具
                             }
                             break;
                         case "百家号动态":
-                            if (Helpers.寻找文本(text4, "qq.com"))
+                            if (Helpers.寻找文本(链接, "qq.com"))
                             {
                                 MessageBox.Show("您输入的链接和平台不对应，请对应平台输入链接！");
                                 button_采集.Text = "采集并伪原创";
@@ -158,7 +157,7 @@ namespace 文章原创工具
                             }
                             break;
                         case "百家号文章":
-                            if (Helpers.寻找文本(text4, "qq.com"))
+                            if (Helpers.寻找文本(链接, "qq.com"))
                             {
                                 MessageBox.Show("您输入的链接和平台不对应，请对应平台输入链接！");
                                 button_采集.Text = "采集并伪原创";
@@ -166,56 +165,55 @@ namespace 文章原创工具
                             }
                             break;
                     }
-                    string text5 = string.Empty;
-                    string text6 = string.Empty;
+                    string 标题 = string.Empty;
+                    string 正文 = string.Empty;
                     string html = yuanma(textBox_url.Text);
-                    switch (text3)
+                    switch (平台)
                     {
                         case "微信公众号":
-                            text5 = Helpers.取中间(html, array[0], array[1]);
-                            text6 = "<div" + Helpers.取中间(html, array[2], array[3]);
+                            标题 = Helpers.取中间(html, 采集标记[0], 采集标记[1]);
+                            正文 = "<div" + Helpers.取中间(html, 采集标记[2], 采集标记[3]);
                             break;
                         case "百家号文章":
-                            text5 = Helpers.取中间(html, array[4], array[5]);
-                            text6 = Helpers.取中间(html, array[6], array[7]);
+                            标题 = Helpers.取中间(html, 采集标记[4], 采集标记[5]);
+                            正文 = Helpers.取中间(html, 采集标记[6], 采集标记[7]);
                             break;
                         case "百家号动态":
-                            text5 = "无标题";
-                            text6 = Helpers.取中间(html, "outter-title\">", "<script>");
+                            标题 = "无标题";
+                            正文 = Helpers.取中间(html, "outter-title\">", "<script>");
                             break;
                         case "微头条":
-                            text5 = "无标题";
-                            text6 = Helpers.取中间(html, "weitoutiao-html", "举报");
+                            标题 = "无标题";
+                            正文 = Helpers.取中间(html, "weitoutiao-html", "举报");
                             break;
                     }
-                    if (text5 == "无标题")
+                    if (标题 == "无标题")
                     {
-                        text5 = "";
+                        标题 = "";
                     }
-                    string text7 = text5 + text6;
+                    string 文章 = 标题 + 正文;
                     HtmlToText htmlToText = new HtmlToText();
-                    text7 = htmlToText.Convert(text7);
-                    string[] array2 = Helpers.分割文本(text7, "\r\n");
-                    text7 = string.Empty;
-                    string[] array3 = array2;
-                    foreach (string text8 in array3)
+                    文章 = htmlToText.Convert(文章);
+                    string[] 各行 = Helpers.分割文本(文章, "\r\n");
+                    文章 = string.Empty;
+                    foreach (string 行 in 各行)
                     {
-                        if (Helpers.删全部空(text8) != string.Empty)
+                        if (Helpers.删全部空(行) != string.Empty)
                         {
-                            text7 = text7 + Helpers.删全部空(text8) + "\r\n";
+                            文章 = 文章 + Helpers.删全部空(行) + "\r\n";
                         }
                     }
                     textBox_源内容.Text = "";
 
-                    string nr = text7;
+                    string nr = 文章;
                     string sc = textBox_锁词.Text;
                     if (sc == "锁定多个关键词用|分开")
                     {
                         sc = string.Empty;
                     }
-                    text7 = ArticleRewriter.Rewrite(nr, sc);
+                    文章 = ArticleRewriter.Rewrite(nr, sc);
                     textBox_源内容.Text = nr;
-                    textBox_结果展示.Text = text7;
+                    textBox_结果展示.Text = 文章;
                     是否空一行();
                 }
                 button_采集.Text = "采集并伪原创";
@@ -225,42 +223,40 @@ namespace 文章原创工具
 
         private void 是否空一行()
         {
-            bool flag = true;
+            bool 空一行 = true;
             if (checkBox_清除空行.Checked)
             {
-                flag = false;
+                空一行 = false;
             }
-            string text = textBox_源内容.Text;
-            string text2 = textBox_结果展示.Text;
+            string 源文本 = textBox_源内容.Text;
+            string 结果文本 = textBox_结果展示.Text;
             textBox_源内容.Text = string.Empty;
             textBox_结果展示.Text = string.Empty;
-            string[] array = Helpers.分割文本(text, "\r\n");
-            string text3 = "\r\n";
-            if (flag)
+            string[] 各行 = Helpers.分割文本(源文本, "\r\n");
+            string 段落间隔 = "\r\n";
+            if (空一行)
             {
-                text3 = "\r\n\r\n";
+                段落间隔 = "\r\n\r\n";
             }
-            string text4 = string.Empty;
-            string[] array2 = array;
-            foreach (string text5 in array2)
+            string 新文本 = string.Empty;
+            foreach (string 行 in 各行)
             {
-                if (text5.Trim() != string.Empty)
+                if (行.Trim() != string.Empty)
                 {
-                    text4 = text4 + text5.Trim() + text3;
+                    新文本 = 新文本 + 行.Trim() + 段落间隔;
                 }
             }
-            textBox_源内容.Text = text4;
-            array = Helpers.分割文本(text2, "\r\n");
-            text4 = string.Empty;
-            array2 = array;
-            foreach (string text6 in array2)
+            textBox_源内容.Text = 新文本;
+            各行 = Helpers.分割文本(结果文本, "\r\n");
+            新文本 = string.Empty;
+            foreach (string 行 in 各行)
             {
-                if (text6.Trim() != string.Empty)
+                if (行.Trim() != string.Empty)
                 {
-                    text4 = text4 + text6.Trim() + text3;
+                    新文本 = 新文本 + 行.Trim() + 段落间隔;
                 }
             }
-            textBox_结果展示.Text = text4;
+            textBox_结果展示.Text = 新文本;
         }
 
         private void textBox_url_Click(object sender, EventArgs e)
@@ -419,15 +415,14 @@ namespace 文章原创工具
             string systemId = Helpers.GetSystemId();
             string content = Helpers.读入文件(Helpers.qu_mulu() + "config\\kami.ini");
             textBox_结果展示.Text = "正在处理文章，请稍等......";
-            string text =  textBox_源内容.Text;
-            string[] array = Helpers.分割文本(text, "\r\n");
-            text = string.Empty;
-            string[] array2 = array;
-            foreach (string text2 in array2)
+            string 文章 =  textBox_源内容.Text;
+            string[] 各行 = Helpers.分割文本(文章, "\r\n");
+            文章 = string.Empty;
+            foreach (string 行 in 各行)
             {
-                if (Helpers.删全部空(text2) != string.Empty)
+                if (Helpers.删全部空(行) != string.Empty)
                 {
-                    text = text + Helpers.删全部空(text2) + "\r\n";
+                    文章 = 文章 + Helpers.删全部空(行) + "\r\n";
                 }
             }
             if (button_启动.Text == "启动AI原创" && textBox_源内容.Text != string.Empty)
@@ -442,19 +437,19 @@ namespace 文章原创工具
                 WaitTime(1);
                 if (Helpers.寻找文本(Helpers.yanzheng(Helpers.读入文件(Helpers.qu_mulu() + "config\\kami.ini")), "激活成功"))
                 {
-                    string nr = text;
+                    string nr = 文章;
                     string sc = textBox_锁词.Text;
                     if (sc == "锁定多个关键词用|分开")
                     {
                         sc = string.Empty;
                     }
-                    string text3 = ArticleRewriter.Rewrite(nr, sc);
-                    text3 = text3.Replace("\n", "\r\n");
-                    textBox_结果展示.Text = text3;
+                    string 结果 = ArticleRewriter.Rewrite(nr, sc);
+                    结果 = 结果.Replace("\n", "\r\n");
+                    textBox_结果展示.Text = 结果;
                 }
                 button_启动.Text = "启动AI原创";
             }
-            textBox_源内容.Text = text;
+            textBox_源内容.Text = 文章;
             是否空一行();
             label_原创度.Text = "原创度" + (Helpers.levenshtein(textBox_源内容.Text, textBox_结果展示.Text) * 100f).ToString("#0") + "%";
         }
@@ -498,9 +493,9 @@ namespace 文章原创工具
 
         private void textBox_源内容_TextChanged(object sender, EventArgs e)
         {
-            string text = textBox_源内容.TextLength.ToString();
-            string text2 = (9000 - textBox_源内容.TextLength).ToString();
-            label_字数.Text = "已输入 " + text + " 个字，还可输入 " + text2 + " 个字";
+            string 已输入字数 = textBox_源内容.TextLength.ToString();
+            string 可输入字数 = (9000 - textBox_源内容.TextLength).ToString();
+            label_字数.Text = "已输入 " + 已输入字数 + " 个字，还可输入 " + 可输入字数 + " 个字";
         }
 
         private void textBox_源内容_Click(object sender, EventArgs e)
