@@ -216,16 +216,16 @@ namespace 文章原创工具
             {
                 string 处理后字符串 = string.Empty;
                 string 拼接字符串 = string.Empty;
-                foreach (string i在 in Helpers.分割文本(nr, " "))
+                foreach (string 单词 in Helpers.分割文本(nr, " "))
                 {
-                    if ((拼接字符串 + i在).Length < 长度)//在设定长度以内
+                    if ((拼接字符串 + 单词).Length < 长度)//在设定长度以内
                     {
-                        拼接字符串 = 拼接字符串 + i在 + " ";//就拼接到当前文本后面
+                        拼接字符串 = 拼接字符串 + 单词 + " ";//就拼接到当前文本后面
                     }
                     else//否则随机插入所占位置
                     {
                         处理后字符串 = 处理后字符串 + 拼接字符串 + "|;";
-                        拼接字符串 = i在 + " ";//这个词开始下一轮拼接
+                        拼接字符串 = 单词 + " ";//这个词开始下一轮拼接
                     }
                 }
                 if (拼接字符串 != string.Empty)
@@ -244,11 +244,11 @@ namespace 文章原创工具
         public static string 数组和成文本(string[] fg)
         {
             string wb = string.Empty;
-            foreach (string ij1 in fg)
+            foreach (string 项 in fg)
             {
-                if (ij1 != string.Empty)
+                if (项 != string.Empty)
                 {
-                    wb = wb + ij1 + "\r\n";
+                    wb = wb + 项 + "\r\n";
                 }
 
             }
@@ -314,9 +314,9 @@ namespace 文章原创工具
         {
             string 隔开的字 = string.Empty;
 
-            foreach (string i隔开的字 in fg)//循环分割后的数组
+            foreach (string 项 in fg)//循环分割后的数组
             {
-                string str = i隔开的字.Trim();
+                string str = 项.Trim();
                 if (str != string.Empty)
                 {
                     隔开的字 = 隔开的字 + str + "\r\n";
@@ -396,17 +396,17 @@ namespace 文章原创工具
         public static string[] 取中间_批量(string 源文本, string 开始标记, string 结束标记)
         {
             string r = "";
-            string ccc = "";
+            string 片段 = "";
             string[] data = 源文本.Split(new string[] { 开始标记 }, StringSplitOptions.RemoveEmptyEntries);
             for (int i = 0; i < data.Length; i++)
             {
                 if (i != 0)
                 {
 
-                    ccc = 取左边(data[i], 结束标记);
-                    if (删全部空(ccc) != "")
+                    片段 = 取左边(data[i], 结束标记);
+                    if (删全部空(片段) != "")
                     {
-                        r = r + ccc + "\r\n";
+                        r = r + 片段 + "\r\n";
                     }
                 }
 
