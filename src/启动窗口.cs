@@ -300,11 +300,11 @@ namespace 文章原创工具
             }
             else
             {
-                string systemId2 = Helpers.GetSystemId();
-                string kami2 = Helpers.读入文件(Helpers.qu_mulu() + "config\\kami.ini");
-                string token2 = Helpers.Md5Sum(sc + "TOKEN_SALT_PLACEHOLDER");
+                string systemId = Helpers.GetSystemId();
+                string kami = Helpers.读入文件(Helpers.qu_mulu() + "config\\kami.ini");
+                string token = Helpers.Md5Sum(sc + "TOKEN_SALT_PLACEHOLDER");
                 text2 = sc;
-                text = Helpers.Post("http://www.service.example/jq_mk.php", "token=" + token2 + "&yc=" + text2 + "&yzjqm=" + systemId2 + "&yzkami=" + kami2);
+                text = Helpers.Post("http://www.service.example/jq_mk.php", "token=" + token + "&yc=" + text2 + "&yzjqm=" + systemId + "&yzkami=" + kami);
                 if (text != string.Empty)
                 {
                     nr = nr.Replace(text, text2);
@@ -322,9 +322,8 @@ namespace 文章原创工具
             }
             string[] array = Helpers.分割文本(锁词, "|");
             array = Helpers.去除格式化数组空行(array);
-            string[] array2 = array;
             int i;
-            foreach (string text2 in array2)
+            foreach (string text2 in array)
             {
                 nr = nr.Replace(text2, text2 + "\r\n");
             }
@@ -334,7 +333,7 @@ namespace 文章原创工具
             {
                 if (line != string.Empty)
                 {
-                    foreach (string text3 in array2)
+                    foreach (string text3 in array)
                     {
                         if (text3 != string.Empty && Helpers.寻找文本(line, text3))
                         {
@@ -355,8 +354,7 @@ namespace 文章原创工具
                 return nr;
             }
             string[] array = Helpers.去除格式化数组空行(Helpers.分割文本(锁词, "|"));
-            string[] array2 = array;
-            foreach (string text in array2)
+            foreach (string text in array)
             {
                 if (nr.IndexOf(text) == 0)
                 {
@@ -384,8 +382,7 @@ namespace 文章原创工具
                 if (array[i] != string.Empty)
                 {
                     string text = string.Empty;
-                    string[] array3 = array2;
-                    foreach (string text2 in array3)
+                    foreach (string text2 in array2)
                     {
                         if (text2 != string.Empty)
                         {
