@@ -7,11 +7,9 @@ using System.IO;
 using System.Linq;
 using System.Management;
 using System.Web;
-using System.Web.UI;
 using System.Security.Cryptography;
 using System.Web.Security;
 using System.Windows.Forms;
-using System.Management.Instrumentation;
 using System.Diagnostics;
 using System.Threading;
 
